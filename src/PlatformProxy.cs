@@ -279,7 +279,6 @@ namespace BIM.PlatformAccessLayer
             myBinding.SendTimeout = TimeSpan.FromMinutes(10);
             myBinding.AllowCookies = false;
             myBinding.BypassProxyOnLocal = false;
-            myBinding.HostNameComparisonMode = System.ServiceModel.HostNameComparisonMode.StrongWildcard;
             myBinding.MaxBufferSize = 205536;
             myBinding.MaxBufferPoolSize = 524288;
             myBinding.MaxReceivedMessageSize = 205536;
@@ -295,7 +294,6 @@ namespace BIM.PlatformAccessLayer
             myBinding.Security.Mode = System.ServiceModel.BasicHttpSecurityMode.None;
             myBinding.Security.Transport.ClientCredentialType = System.ServiceModel.HttpClientCredentialType.None;
             myBinding.Security.Transport.ProxyCredentialType = System.ServiceModel.HttpProxyCredentialType.None;
-            myBinding.Security.Transport.Realm = string.Empty;
             myBinding.Security.Message.ClientCredentialType = System.ServiceModel.BasicHttpMessageCredentialType.UserName;
             myBinding.Security.Message.AlgorithmSuite = System.ServiceModel.Security.SecurityAlgorithmSuite.Default;
             return myBinding;

@@ -201,18 +201,6 @@ namespace BIM.PlatformAccessLayer.NorvaRoPlatform {
         public NorvaRoPlatformServiceClient() {
         }
 
-        public NorvaRoPlatformServiceClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-
-        public NorvaRoPlatformServiceClient(string endpointConfigurationName, string remoteAddress) :
-                base(endpointConfigurationName, remoteAddress) {
-        }
-
-        public NorvaRoPlatformServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) :
-                base(endpointConfigurationName, remoteAddress) {
-        }
-
         public NorvaRoPlatformServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) :
                 base(binding, remoteAddress) {
         }
