@@ -34,8 +34,16 @@ namespace BIM.PlatformAccessLayer
         #endregion
 
         #region Public Method
-        public PlatformProxy()
+        public PlatformProxy() : this(null)
         {
+        }
+
+        /// <summary>
+        /// Points the proxy at the service at the given address; null keeps the default address.
+        /// </summary>
+        public PlatformProxy(string address)
+        {
+            _address = address ?? _address;
             Binding myBinding = this.GetServiceBinding();
             EndpointAddress myAddress = this.GetServiceAddress();
             _client = new NorvaRoPlatformServiceClient(myBinding, myAddress);
