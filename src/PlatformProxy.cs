@@ -63,7 +63,8 @@ namespace BIM.PlatformAccessLayer
 
         public void Open()
         {
-            _client.Open();
+            //The constructor's OperationContextScope has opened the channel factory already: open the channel.
+            _client.InnerChannel.Open();
         }
         public void Close()
         {
@@ -377,7 +378,7 @@ namespace BIM.PlatformAccessLayer
             return (DownloadBlob(blob));
         }
 
-        private static byte[] DownloadBlob(string blobUrlAndSAS)
+        internal static byte[] DownloadBlob(string blobUrlAndSAS)
         {
             HttpWebRequest Req = (HttpWebRequest)System.Net.WebRequest.Create(blobUrlAndSAS);
             Req.Headers.Add("x-ms-version", "");
