@@ -589,6 +589,14 @@ namespace BIM.PlatformAccessLayer
         }
 
      
+        /// <summary>
+        /// Get user's status
+        /// </summary>
+        public Action GetUserStatusAsync
+        {
+            get { return _client.GetUserStatusAsync; }
+        }
+
         public bool RegisterGetUserStatusCompleted(EventHandler<GetUserStatusCompletedEventArgs> eventHandler)
         {
             if (_client != null)
