@@ -23,9 +23,9 @@ namespace BIM.PlatformAccessLayer
         #region Private members
 
         /// <summary>
-        /// The default value for this value is http://soap-service.example/soap
+        /// The default value for this value is https://soap-service.example/soap
         /// </summary>
-        string _address = "http://soap-service.example/soap";
+        string _address = "https://soap-service.example/soap";
         string _cookieContent = null;
         bool _remeberMe = false;
         IsolatedStorage _storage = new IsolatedStorage();
@@ -300,7 +300,10 @@ namespace BIM.PlatformAccessLayer
             myBinding.ReaderQuotas.MaxArrayLength = 16384;
             myBinding.ReaderQuotas.MaxBytesPerRead = 4096;
             myBinding.ReaderQuotas.MaxNameTableCharCount = 16384;
-            myBinding.Security.Mode = System.ServiceModel.BasicHttpSecurityMode.None;
+            //The credentials and the session cookie go over https; plain http only reaches this machine.
+            Uri uri = new Uri(_address);
+            myBinding.Security.Mode = uri.Scheme == Uri.UriSchemeHttp && uri.IsLoopback ?
+                System.ServiceModel.BasicHttpSecurityMode.None : System.ServiceModel.BasicHttpSecurityMode.Transport;
             myBinding.Security.Transport.ClientCredentialType = System.ServiceModel.HttpClientCredentialType.None;
             myBinding.Security.Transport.ProxyCredentialType = System.ServiceModel.HttpProxyCredentialType.None;
             myBinding.Security.Message.ClientCredentialType = System.ServiceModel.BasicHttpMessageCredentialType.UserName;
@@ -331,6 +334,10 @@ namespace BIM.PlatformAccessLayer
                     _storage.Token = _cookieContent;
                     _storage.Save();
                 }
+            }
+            else
+            {
+                throw new InvalidOperationException("The platform gave no session");
             }
         }
 
@@ -375,7 +382,7 @@ namespace BIM.PlatformAccessLayer
             UploadBlob(sas,data);
 
             //Invoke HTTP REST GET command to download the blob
-            return (DownloadBlob(blob));
+            return (DownloadBlob(sas));
         }
 
         internal static byte[] DownloadBlob(string blobUrlAndSAS)

@@ -78,6 +78,8 @@ namespace BIM.PlatformAccessLayer.Tests
             PlatformProxy proxy = new PlatformProxy(_address);
             Assert.True(proxy.Login("anna", "secret"));
             Assert.Matches("^\\w+=\\w+$", proxy.GetToken());
+            // Beyond this machine, the password and the session cookie go over https only.
+            Assert.Throws<ArgumentException>(() => new PlatformProxy("http://soap-service.example/soap"));
         }
 
         [Fact]
@@ -226,7 +228,7 @@ namespace BIM.PlatformAccessLayer.Tests
         [Fact]
         public void ProxyOpensClosesAndDisposes()
         {
-            Assert.Equal("http://soap-service.example/soap", new PlatformProxy().Address);
+            Assert.Equal("https://soap-service.example/soap", new PlatformProxy().Address);
             PlatformProxy proxy = new PlatformProxy(_address);
             Assert.Equal(_address, proxy.Address);
             proxy.Open();

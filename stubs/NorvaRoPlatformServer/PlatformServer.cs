@@ -267,7 +267,8 @@ namespace NorvaRoPlatformServer
                 (string)t.Attribute("label") == label && (string)t.Attribute("project") == project);
             if (table == null)
                 throw Fault("Unknown table " + label + (project == null ? "" : " of project " + project));
-            return NewBlob(Encoding.UTF8.GetBytes(table.Value));
+            string link = NewBlob(Encoding.UTF8.GetBytes(table.Value));
+            return link + "?sig=" + Signature(link.Substring(_root.Length + "blobs/".Length));
         }
 
         string NewBlob(byte[] content)
@@ -283,18 +284,16 @@ namespace NorvaRoPlatformServer
         }
 
         /// <summary>
-        /// PUT stores the body when the query's sig is the blob's signature; GET gives what was put.
+        /// The blobs are private: only a link whose query's sig is the blob's signature reaches one.
+        /// PUT stores the body; GET gives what was put.
         /// </summary>
         void ServeBlob(HttpListenerRequest request, HttpListenerResponse response, string id)
         {
             byte[] content;
-            if (request.HttpMethod == "PUT")
+            if (!_blobs.ContainsKey(id) || request.QueryString["sig"] != Signature(id))
+                response.StatusCode = 403;
+            else if (request.HttpMethod == "PUT")
             {
-                if (!_blobs.ContainsKey(id) || request.QueryString["sig"] != Signature(id))
-                {
-                    response.StatusCode = 403;
-                    return;
-                }
                 MemoryStream body = new MemoryStream();
                 request.InputStream.CopyTo(body);
                 _blobs[id] = body.ToArray();
