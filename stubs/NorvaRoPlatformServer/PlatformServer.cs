@@ -184,7 +184,7 @@ namespace NorvaRoPlatformServer
                     string blob = link.StartsWith(_root + "blobs/") ? link.Substring(_root.Length + "blobs/".Length) : null;
                     if (blob == null || !_blobs.ContainsKey(blob))
                         throw Fault("Unknown blob " + link);
-                    return Result("Uri", link + "?sig=" + Signature(blob));
+                    return Result("Uri", Signed(link));
                 case "LogBlobAccessError":
                     Console.WriteLine("Blob access error at " + Argument(call, "GeneralBlobLink") + ": " + Argument(call, "Message"));
                     return Result("Bool", true);
@@ -267,8 +267,7 @@ namespace NorvaRoPlatformServer
                 (string)t.Attribute("label") == label && (string)t.Attribute("project") == project);
             if (table == null)
                 throw Fault("Unknown table " + label + (project == null ? "" : " of project " + project));
-            string link = NewBlob(Encoding.UTF8.GetBytes(table.Value));
-            return link + "?sig=" + Signature(link.Substring(_root.Length + "blobs/".Length));
+            return Signed(NewBlob(Encoding.UTF8.GetBytes(table.Value)));
         }
 
         string NewBlob(byte[] content)
@@ -276,6 +275,14 @@ namespace NorvaRoPlatformServer
             string id = Guid.NewGuid().ToString("N");
             _blobs[id] = content;
             return _root + "blobs/" + id;
+        }
+
+        /// <summary>
+        /// The blob's link with its signature, which reads and writes the blob.
+        /// </summary>
+        string Signed(string link)
+        {
+            return link + "?sig=" + Signature(link.Substring(_root.Length + "blobs/".Length));
         }
 
         string Signature(string blob)
