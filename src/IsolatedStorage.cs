@@ -120,7 +120,7 @@ namespace BIM.PlatformAccessLayer
         {
             return (propertyExpression.Body as MemberExpression).Member.Name;
         }
-        #endregion // Implemetation
+        #endregion // Implementation
     }
     #endregion //IsolatedStorage
 }

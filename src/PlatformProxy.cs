@@ -27,7 +27,7 @@ namespace BIM.PlatformAccessLayer
         /// </summary>
         string _address = "https://soap-service.example/soap";
         string _cookieContent = null;
-        bool _remeberMe = false;
+        bool _rememberMe = false;
         IsolatedStorage _storage = new IsolatedStorage();
         NorvaRoPlatformServiceClient _client = null;
         System.ServiceModel.OperationContextScope _scope = null;
@@ -130,9 +130,9 @@ namespace BIM.PlatformAccessLayer
 
         public bool RememberMe
         {
-            get { return _remeberMe; }
+            get { return _rememberMe; }
             set
-            { _remeberMe = value; }
+            { _rememberMe = value; }
         }
 
         public bool AutoLog()
@@ -141,7 +141,7 @@ namespace BIM.PlatformAccessLayer
             {
                 _cookieContent = _storage.Token;
                 SetHttpHeader();
-                //then call ValidateUser to validate the the cookies.
+                //then call ValidateUser to validate the cookies.
                 return _client.ValidateUser(); 
             } 
             return false;
@@ -152,7 +152,7 @@ namespace BIM.PlatformAccessLayer
             bool bRet = true;
             try
             {
-                SetCoocieContent(_client.LoginUser(username, passwd));
+                SetCookieContent(_client.LoginUser(username, passwd));
                 SetHttpHeader();
             }
             catch
@@ -322,14 +322,14 @@ namespace BIM.PlatformAccessLayer
             get { return _address; }
         }
 
-        private void SetCoocieContent(SessionData data)
+        private void SetCookieContent(SessionData data)
         {
             if (data != null && 
                 !string.IsNullOrEmpty(data.SessionId) && 
                 !string.IsNullOrEmpty(data.SessionName))
             {
                 _cookieContent = string.Format("{0}={1}", data.SessionName, data.SessionId);
-                if(_remeberMe)
+                if(_rememberMe)
                 {
                     _storage.Token = _cookieContent;
                     _storage.Save();
@@ -368,7 +368,7 @@ namespace BIM.PlatformAccessLayer
 
         public string GetToken() { return _cookieContent; }
         /// <summary>
-        /// Upload the given data to the Plantform
+        /// Upload the given data to the Platform
         /// </summary>
         public byte[]UploadData(byte[]data)
         {
