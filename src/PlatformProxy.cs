@@ -313,8 +313,7 @@ namespace BIM.PlatformAccessLayer
 
         private EndpointAddress GetServiceAddress()
         {
-            EndpointAddress myAddress = new EndpointAddress(_address);
-            return myAddress;
+            return new EndpointAddress(_address);
         }
 
         public string Address
