@@ -351,10 +351,10 @@ namespace BIM.PlatformAccessLayer
         {
             if(!string.IsNullOrEmpty(_cookieContent))
             {
-                HttpRequestMessageProperty hRMP = OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name] as HttpRequestMessageProperty;
-                if(hRMP != null)
+                HttpRequestMessageProperty httpRequestProperty = OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name] as HttpRequestMessageProperty;
+                if(httpRequestProperty != null)
                 {
-                    string content = hRMP.Headers[HttpRequestHeader.Cookie];
+                    string content = httpRequestProperty.Headers[HttpRequestHeader.Cookie];
                     if(!string.IsNullOrEmpty(content))
                     {
                         return;
