@@ -296,7 +296,6 @@ namespace NorvaRoPlatformServer
         /// </summary>
         void ServeBlob(HttpListenerRequest request, HttpListenerResponse response, string id)
         {
-            byte[] content;
             if (!_blobs.ContainsKey(id) || request.QueryString["sig"] != Signature(id))
                 response.StatusCode = 403;
             else if (request.HttpMethod == "PUT")
@@ -306,8 +305,8 @@ namespace NorvaRoPlatformServer
                 _blobs[id] = body.ToArray();
                 response.StatusCode = 201;
             }
-            else if (_blobs.TryGetValue(id, out content) && content != null)
-                Send(response, content);
+            else if (_blobs[id] != null)
+                Send(response, _blobs[id]);
             else
                 response.StatusCode = 404;
         }
