@@ -528,7 +528,7 @@ namespace BIM.PlatformAccessLayer
         {
             if (_client != null)
             {
-                _client.AddCommentCompleted += new EventHandler<AddCommentCompletedEventArgs>(eventHandler);
+                _client.AddCommentCompleted += eventHandler;
                 return true;
             }
             return false;

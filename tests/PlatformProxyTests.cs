@@ -223,6 +223,14 @@ namespace BIM.PlatformAccessLayer.Tests
             proxy.GetUserProjectsAsync();
             Assert.True(completed.Wait(TimeSpan.FromSeconds(30)));
             Assert.Equal(1, calls);
+
+            EventHandler<AddCommentCompletedEventArgs> commented = (sender, e) => calls++;
+            Assert.True(proxy.RegisterAddCommentCompleted(commented));
+            Assert.True(proxy.RegisterAddCommentCompleted((sender, e) => completed.Release()));
+            Assert.True(proxy.UnregisterAddCommentCompleted(commented));
+            proxy.AddCommentAsync(NewDocument(proxy), new Comment { Text = "unheard" });
+            Assert.True(completed.Wait(TimeSpan.FromSeconds(30)));
+            Assert.Equal(1, calls);
         }
 
         [Fact]
